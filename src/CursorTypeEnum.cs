@@ -1,0 +1,5 @@
+namespace ADODB {
+    public enum CursorTypeEnum {
+        adOpenUnspecified = -1,
+    }
+}

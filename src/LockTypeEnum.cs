@@ -1,0 +1,5 @@
+namespace ADODB {
+    public enum LockTypeEnum {
+        adLockUnspecified = -1,
+    }
+}
