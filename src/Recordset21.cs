@@ -1,5 +1,4 @@
 namespace ADODB {
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport()]
